@@ -1,0 +1,9 @@
+namespace GHoST
+{
+    /// What the Compute menu draws
+    public enum ComputationType
+    {
+        GestureHeatmaps,
+        ConfusionMatrix
+    }
+}

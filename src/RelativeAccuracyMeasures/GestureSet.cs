@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace RelativeAccuracyMeasures
+{
+    /// The samples of one gesture type
+    public class GestureSet : List<Gesture>
+    {
+    }
+}
