@@ -58,7 +58,7 @@ namespace GHoST
         public static Bitmap DrawGestureHeatmap(int width, int height, CentroidGesture centroid, Color[] colors, int strokeThickness, GestureSet gestureSet, double zoom)
         {
             Bitmap bitmap = new Bitmap(width, height);
-            PointF[] points = ToBitmap(centroid.Points, width, height, gestureSet, zoom);
+            PointF[] points = ToBitmap(new[] { centroid.Points }, width, height, gestureSet, zoom)[0];
             using (Graphics g = Graphics.FromImage(bitmap))
             {
                 g.SmoothingMode = SmoothingMode.AntiAlias;
@@ -85,11 +85,12 @@ namespace GHoST
             using (Graphics g = Graphics.FromImage(bitmap))
             {
                 g.SmoothingMode = SmoothingMode.AntiAlias;
-                foreach (Gesture gesture in gestureSet)
+                PointF[][] samples = ToBitmap(gestureSet.Select(gesture => gesture.Points).ToArray(), width, height, gestureSet, zoom);
+                for (int k = 0; k < gestureSet.Count; k++)
                 {
-                    PointF[] points = ToBitmap(gesture.Points, width, height, gestureSet, zoom);
+                    PointF[] points = samples[k];
                     for (int i = 0; i < points.Length - 1; i++)
-                        if (gesture.Points[i].StrokeId == gesture.Points[i + 1].StrokeId)
+                        if (gestureSet[k].Points[i].StrokeId == gestureSet[k].Points[i + 1].StrokeId)
                             g.DrawLine(Pens.LightGray, points[i], points[i + 1]);
                 }
             }
@@ -98,7 +99,7 @@ namespace GHoST
 
         // Places points in the set's frame: the bounding box of all its points fitted into the
         // bitmap with a margin, aspect kept, then scaled by zoom about the bitmap's centre
-        private static PointF[] ToBitmap(GesturePoint[] points, int width, int height, GestureSet gestureSet, double zoom)
+        private static PointF[][] ToBitmap(GesturePoint[][] pointArrays, int width, int height, GestureSet gestureSet, double zoom)
         {
             GesturePoint[] all = gestureSet.SelectMany(gesture => gesture.Points).ToArray();
             double minX = all.Min(p => p.X), maxX = all.Max(p => p.X);
@@ -106,11 +107,9 @@ namespace GHoST
             double margin = 0.1 * Math.Min(width, height);
             double scale = zoom * Math.Min((width - 2 * margin) / Math.Max(maxX - minX, 1), (height - 2 * margin) / Math.Max(maxY - minY, 1));
 
-            PointF[] result = new PointF[points.Length];
-            for (int i = 0; i < points.Length; i++)
-                result[i] = new PointF((float)(width / 2.0 + (points[i].X - (minX + maxX) / 2) * scale),
-                                       (float)(height / 2.0 + (points[i].Y - (minY + maxY) / 2) * scale));
-            return result;
+            return pointArrays.Select(points => points.Select(p => new PointF(
+                (float)(width / 2.0 + (p.X - (minX + maxX) / 2) * scale),
+                (float)(height / 2.0 + (p.Y - (minY + maxY) / 2) * scale))).ToArray()).ToArray();
         }
 
         /// Draws the legend: a colour bar from minScale to maxScale with its ends labelled, and the

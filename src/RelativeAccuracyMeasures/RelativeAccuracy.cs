@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 namespace RelativeAccuracyMeasures
 {
@@ -44,7 +45,7 @@ namespace RelativeAccuracyMeasures
             values = new double[points.Length];
             for (int i = 0; i < points.Length; i++)
                 values[i] = GesturePoint.Distance(points[i], centroid.Points[i]);
-            return Mean(values);
+            return values.Average();
         }
 
         /// Absolute difference of the turning angles of the aligned gesture and the centroid;
@@ -52,7 +53,7 @@ namespace RelativeAccuracyMeasures
         public static double BendingError(Gesture gesture, CentroidGesture centroid, out double[] values)
         {
             values = AbsoluteDifference(ComputeTurningAngleArray(centroid.Align(gesture)), ComputeTurningAngleArray(centroid.Points));
-            return Mean(values);
+            return values.Average();
         }
 
         /// Absolute difference of the local speeds of the aligned gesture and the centroid; returns
@@ -60,7 +61,7 @@ namespace RelativeAccuracyMeasures
         public static double VelocityError(Gesture gesture, CentroidGesture centroid, out double[] values)
         {
             values = AbsoluteDifference(ComputeSpeedArray(centroid.Align(gesture)), ComputeSpeedArray(centroid.Points));
-            return Mean(values);
+            return values.Average();
         }
 
         private static double[] AbsoluteDifference(double[] a, double[] b)
@@ -69,14 +70,6 @@ namespace RelativeAccuracyMeasures
             for (int i = 0; i < a.Length; i++)
                 values[i] = Math.Abs(a[i] - b[i]);
             return values;
-        }
-
-        private static double Mean(double[] values)
-        {
-            double sum = 0;
-            foreach (double value in values)
-                sum += value;
-            return sum / values.Length;
         }
     }
 }
