@@ -651,9 +651,10 @@ namespace GHoST
 
             gboxAppearance.Enabled = true;
             exportToolStripMenuItem.Enabled = true;
-            // The gesture-type label and row arrangement apply only to this view. The confusion
-            // matrix disables them.
+            // The gesture-type label, row arrangement and feature data export apply only to this
+            // view. The confusion matrix disables them.
             chkShowGestureType.Enabled = true;
+            exportFeatureDataToolStripMenuItem.Enabled = true;
             chkArrangeHeatmaps.Enabled = true;
         }
 
@@ -887,6 +888,7 @@ namespace GHoST
             gboxAppearance.Enabled = true;
             exportToolStripMenuItem.Enabled = true;
             chkShowGestureType.Enabled = false;
+            exportFeatureDataToolStripMenuItem.Enabled = false;
             chkArrangeHeatmaps.Enabled = false;
         }
 

@@ -63,6 +63,12 @@ namespace GHoST.Tests
                 Image image = TestData.Field<PictureBox>(form, "pbHeatmap").Image;
                 Assert.Equal(new Size(10 + 110 * 3, 10 + 110 * 3), image.Size);
                 Assert.True(CountPixels(image, IsSaturated) > 100);
+
+                // The matrix has no per-type feature data to export; the heatmaps have
+                Assert.True(TestData.MenuItem(form, "Export", "Export image...").Enabled);
+                Assert.False(TestData.MenuItem(form, "Export", "Export feature data...").Enabled);
+                TestData.MenuItem(form, "Compute", "Gesture heatmaps").PerformClick();
+                Assert.True(TestData.MenuItem(form, "Export", "Export feature data...").Enabled);
             }
         }
 
