@@ -342,8 +342,9 @@ namespace GHoST
                             continue; 
 
                         writer.Write("{0},", kvp.Key);
+                        // Values in the invariant culture, so that a decimal comma does not split them
                         for (int p = 0; p < N; p++)
-                            writer.Write("{0}{1}", _centroidFeatureValues[k][p], p == N - 1 ? "" : ",");
+                            writer.Write("{0}{1}", _centroidFeatureValues[k][p].ToString(System.Globalization.CultureInfo.InvariantCulture), p == N - 1 ? "" : ",");
                         writer.WriteLine();
 
                         k++; 
